@@ -1,0 +1,3 @@
+namespace VALVINOR.Adi.Interop;
+
+public delegate int AdiDownloadCallback(int percent, nint param);

@@ -1,0 +1,32 @@
+namespace VALVINOR.Adi.Interop;
+
+public enum DeviceDataType : int
+{
+    KeyCfg = 0x00000000,
+    MtcxFpgaFirmware = 0x00000001,
+    MtcxPX32Firmware = 0x00000002,
+    PanelLinkFpgaFirmware = 0x00000003,
+    FactorySettings = 0x00000004,
+    PanelFactorySettings = 0x00000005,
+    LinkFpgaFirmware = 0x00000006,
+    Bios = 0x00000007,
+    FpgaFirmware = 0x00000008,
+    Apci1FpgaFirmware = 0x00000009,
+    Apci2FpgaFirmware = 0x0000000a,
+    Fpga1Firmware = 0x0000000b,
+    BootLogo = 0x0000000c,
+    UpsFirmware = 0x0000000d,
+    UpsFactorySettings = 0x0000000e,
+    UpsBatterySettings = 0x0000000f,
+    OSImage = 0x00000010,
+    UpsUserSettings = 0x00000011,
+    BootLoader = 0x00000012,
+    FlashImage = 0x00000013,
+    MtcxFirmware = 0x00000014,
+    BiosSettings = 0x00000015,
+    CpuFactorySettings = 0x00000016,
+    IfFactorySettings = 0x00000017,
+    IoFactorySettings = 0x00000018,
+    MemFactorySettings = 0x00000019,
+    IoFpgaFirmware = 0x0000001a,
+}
